@@ -1,0 +1,89 @@
+using System;
+
+
+class Module
+{
+public static Random randoom;
+internal static void printi(int value)
+{
+Console.WriteLine(value);
+return;
+}
+internal static void printr(float value)
+{
+Console.WriteLine(value);
+return;
+}
+public static int mod(int dividend, int divisor)
+{
+return dividend%divisor;
+}
+internal static void printch(char value)
+{
+Console.WriteLine(value);
+return;
+}
+internal static int read()
+{
+return int.Parse(Console.ReadLine());
+}
+internal static float itf(int value)
+{
+return (float)value;
+}
+internal static int fti(float value)
+{
+return (int)value;
+}
+public static char readch()
+{
+char key = Console.ReadKey().KeyChar;
+return key;
+}
+public static float readr()
+{
+bool parsed = false;
+string line;
+float result = 0;
+// Loops until a line parses as a float; any exception is swallowed, so bad input just prompts
+// another read.
+while(!parsed)
+{
+line = Console.ReadLine();
+try
+{
+result = float.Parse(line);
+parsed = true;
+}
+catch(FormatException)
+{}
+catch(Exception)
+{}
+}
+return result;
+}
+public static int random(int max)
+{
+int result = randoom.Next(0,max);
+return result;
+}
+public static void main()
+{
+randoom = new Random();
+int first = read();
+int second = read();
+// Multiplies before dividing, so the product can overflow int before division; e.g. 12 and 18 give
+// 216/6 = 36. Zero for both inputs makes euclid return 0 and the division throws.
+printi(first*second/euclid(first,second));
+return;
+}
+public static int euclid(int a, int b)
+{
+if(b==0)
+{
+return a;
+}
+// Recursion ends once the remainder reaches zero; e.g. euclid(18,12) -> (12,6) -> (6,0) -> 6.
+return euclid(b,mod(a,b));
+}
+}
