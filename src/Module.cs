@@ -67,14 +67,14 @@ public static int random(int max)
 int result = randoom.Next(0,max);
 return result;
 }
-public static void main()
+public static void Main()
 {
 randoom = new Random();
 int first = read();
 int second = read();
-// Multiplies before dividing, so the product can overflow int before division; e.g. 12 and 18 give
-// 216/6 = 36. Zero for both inputs makes euclid return 0 and the division throws.
-printi(first*second/euclid(first,second));
+// Divides before multiplying, so only the result itself can overflow int; e.g. 12 and 18 give
+// 12/6*18 = 36. Zero for both inputs makes euclid return 0 and the division throws.
+printi(first/euclid(first,second)*second);
 return;
 }
 public static int euclid(int a, int b)
