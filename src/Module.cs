@@ -45,8 +45,8 @@ public static float readr()
 bool parsed = false;
 string line;
 float result = 0;
-// Loops until a line parses as a float; any exception is swallowed, so bad input just prompts
-// another read.
+// Loops until a line parses as a float; a parse failure is swallowed, so bad input just prompts
+// another read. At the end of input the line is null and the exception is let out.
 while(!parsed)
 {
 line = Console.ReadLine();
@@ -57,7 +57,7 @@ parsed = true;
 }
 catch(FormatException)
 {}
-catch(Exception)
+catch(Exception) when (line != null)
 {}
 }
 return result;
