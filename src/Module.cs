@@ -3,7 +3,7 @@ using System;
 
 class Module
 {
-public static Random randoom;
+public static Random generator;
 internal static void printi(int value)
 {
 Console.WriteLine(value);
@@ -64,12 +64,12 @@ return result;
 }
 public static int random(int max)
 {
-int result = randoom.Next(0,max);
+int result = generator.Next(0,max);
 return result;
 }
 public static void Main()
 {
-randoom = new Random();
+generator = new Random();
 int first = read();
 int second = read();
 // Divides before multiplying, so only the result itself can overflow int; e.g. 12 and 18 give
