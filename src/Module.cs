@@ -64,8 +64,7 @@ return result;
 }
 public static int random(int max)
 {
-int result = generator.Next(0,max);
-return result;
+return generator.Next(0,max);
 }
 public static void Main()
 {
